@@ -348,7 +348,6 @@ namespace KamusLengkap
             // 
             // cariToolStripTextBox
             // 
-            this.cariToolStripTextBox.AccessibleDescription = "";
             this.cariToolStripTextBox.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.cariToolStripTextBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.cariToolStripTextBox.Enabled = false;

@@ -94,6 +94,9 @@ namespace KamusLengkap.Tests
             {
                 timer.Stop();
                 timer.Dispose();
+                // Disposed here, not by the finalizer: Mono's engine-less WebBrowser marks every
+                // browser uncreated when one is finalized, and a Form1 made then fails to start.
+                seen.ForEach(f => f.Dispose());
             }
             return seen;
         }

@@ -195,12 +195,11 @@ namespace KamusLengkap
                 Assembly assem = Assembly.GetExecutingAssembly();
                 // A missing resource gives a null stream, and the resulting exception lands in the
                 // catch below.
-                Stream filenameStream = assem.GetManifestResourceStream(filePath);
-
+                using (Stream filenameStream = assem.GetManifestResourceStream(filePath))
                 if (filenameStream.CanRead)
                 {
-                    StreamReader reader = new StreamReader(filenameStream);
-                    return reader.ReadToEnd();
+                    using (StreamReader reader = new StreamReader(filenameStream))
+                        return reader.ReadToEnd();
                 }
             }
             catch
@@ -214,7 +213,7 @@ namespace KamusLengkap
             try
             {
                 Assembly assem = Assembly.GetExecutingAssembly();
-                Stream filenameStream = assem.GetManifestResourceStream(filePath);
+                using (Stream filenameStream = assem.GetManifestResourceStream(filePath))
                 if (filenameStream.CanRead)
                 {
                     BinaryReader reader = new BinaryReader(filenameStream);
@@ -282,9 +281,11 @@ namespace KamusLengkap
 
 
                 }
+                else
+                    hasilCariListBox.Items.Add("");
             }
 
-            // The count includes lines that were empty and produced no list row.
+            // Every line, empty ones included, has a list row.
             return _searchResultList.Count;
         }
         private void doSearch(string strToSearch)
@@ -532,8 +533,7 @@ namespace KamusLengkap
         {
             int sel = hasilCariListBox.SelectedIndex;
 
-            // SelectedIndex is -1 after the list is cleared, and the list may hold fewer rows than
-            // _searchResultList.
+            // SelectedIndex is -1 after the list is cleared.
             if (sel < 0 || sel >= _searchResultList.Count)
                 return;
 

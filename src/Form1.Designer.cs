@@ -235,7 +235,7 @@ namespace KamusLengkap
             this.produkLAinnyaToolStripMenuItem.Name = "produkLAinnyaToolStripMenuItem";
             this.produkLAinnyaToolStripMenuItem.Size = new System.Drawing.Size(313, 22);
             this.produkLAinnyaToolStripMenuItem.Text = "Produk-Produk Populer Lainnya";
-            this.produkLAinnyaToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem8_Click);
+            this.produkLAinnyaToolStripMenuItem.Click += new System.EventHandler(this.produkLAinnyaToolStripMenuItem_Click);
             // 
             // promoToolStripMenuItem
             // 
@@ -457,7 +457,7 @@ namespace KamusLengkap
             this.helpLabel.TabIndex = 0;
             this.helpLabel.Text = "Masukkan kata yang dicari di dalam kamus Inggris Indonesia";
             this.helpLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.helpLabel.Click += new System.EventHandler(this.label1_Click);
+            this.helpLabel.Click += new System.EventHandler(this.helpLabel_Click);
             // 
             // kamusPanel
             // 
@@ -477,7 +477,7 @@ namespace KamusLengkap
             this.artiWebBrowser.Name = "artiWebBrowser";
             this.artiWebBrowser.Size = new System.Drawing.Size(480, 420);
             this.artiWebBrowser.TabIndex = 2;
-            this.artiWebBrowser.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.webBrowser1_Navigating);
+            this.artiWebBrowser.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.artiWebBrowser_Navigating);
             // 
             // hasilCariListBox
             // 

@@ -48,7 +48,7 @@ namespace KamusLengkap
             // one after another.
             _speaker.SpeakAsync(strWords);
         }
-        private void label1_Click(object sender, EventArgs e)
+        private void helpLabel_Click(object sender, EventArgs e)
         {
 
         }
@@ -73,7 +73,7 @@ namespace KamusLengkap
         {
 
         }
-        private void toolStripMenuItem8_Click(object sender, EventArgs e)
+        private void produkLAinnyaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Opens the address in the default browser. A failure to start it is silently ignored.
             try
@@ -101,7 +101,7 @@ namespace KamusLengkap
             }
             artiWebBrowser.DocumentText = html;
         }
-        private void webBrowser1_Navigating(object sender, WebBrowserNavigatingEventArgs e)
+        private void artiWebBrowser_Navigating(object sender, WebBrowserNavigatingEventArgs e)
         {
             // Setting DocumentText navigates to about:blank first, so that URL must stay allowed.
             // Any other navigation, such as a link inside a meaning, is cancelled and the page

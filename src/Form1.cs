@@ -349,7 +349,7 @@ namespace KamusLengkap
             if (cmd == 0)
             {
                 updateSelectedKamusUI(true, false, false, false);
-                kamusToolStripStatusLabel.Text = ((ToolStripMenuItem)inggrisIndonesiaToolStripMenuItem).Text;
+                kamusToolStripStatusLabel.Text = inggrisIndonesiaToolStripMenuItem.Text;
                 helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
                 string strToSearch = cariToolStripTextBox.Text;
                 doSearch(strToSearch);
@@ -357,7 +357,7 @@ namespace KamusLengkap
             else if (cmd == 1)
             {
                 updateSelectedKamusUI(false, true, false, false);
-                kamusToolStripStatusLabel.Text = ((ToolStripMenuItem)indonesiaInggrisToolStripMenuItem).Text;
+                kamusToolStripStatusLabel.Text = indonesiaInggrisToolStripMenuItem.Text;
                 helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
                 string strToSearch = cariToolStripTextBox.Text;
                 doSearch(strToSearch);
@@ -365,7 +365,7 @@ namespace KamusLengkap
             else if (cmd == 2)
             {
                 updateSelectedKamusUI(false, false, true, false);
-                kamusToolStripStatusLabel.Text = ((ToolStripMenuItem)irregularVerbsToolStripMenuItem).Text;
+                kamusToolStripStatusLabel.Text = irregularVerbsToolStripMenuItem.Text;
                 helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
 
                 string strToSearch = cariToolStripTextBox.Text;
@@ -374,7 +374,7 @@ namespace KamusLengkap
             else if (cmd == 3)
             {
                 updateSelectedKamusUI(false, false, false, true);
-                kamusToolStripStatusLabel.Text = ((ToolStripMenuItem)regularVerbsToolStripMenuItem).Text;
+                kamusToolStripStatusLabel.Text = regularVerbsToolStripMenuItem.Text;
                 helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
                 string strToSearch = cariToolStripTextBox.Text;
                 doSearch(strToSearch);
@@ -384,7 +384,7 @@ namespace KamusLengkap
         private void inggrisIndonesiaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             updateSelectedKamusUI(true, false, false, false);
-            kamusToolStripStatusLabel.Text = ((ToolStripMenuItem)inggrisIndonesiaToolStripMenuItem).Text;
+            kamusToolStripStatusLabel.Text = inggrisIndonesiaToolStripMenuItem.Text;
             helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
             // Must be set before doSearch, which chooses the resource from _iCommand.
             _iCommand = 0;
@@ -413,7 +413,7 @@ namespace KamusLengkap
         private void indonesiaInggrisToolStripMenuItem_Click(object sender, EventArgs e)
         {
             updateSelectedKamusUI(false, true, false, false);
-            kamusToolStripStatusLabel.Text = ((ToolStripMenuItem)indonesiaInggrisToolStripMenuItem).Text;
+            kamusToolStripStatusLabel.Text = indonesiaInggrisToolStripMenuItem.Text;
             helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
             _iCommand = 1;
           
@@ -437,7 +437,7 @@ namespace KamusLengkap
         private void irregularVerbsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             updateSelectedKamusUI(false, false, true, false);
-            kamusToolStripStatusLabel.Text = ((ToolStripMenuItem)irregularVerbsToolStripMenuItem).Text;
+            kamusToolStripStatusLabel.Text = irregularVerbsToolStripMenuItem.Text;
             helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
             _iCommand = 2;
           
@@ -461,7 +461,7 @@ namespace KamusLengkap
         private void regularVerbsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             updateSelectedKamusUI(false, false, false, true);
-            kamusToolStripStatusLabel.Text = ((ToolStripMenuItem)regularVerbsToolStripMenuItem).Text;
+            kamusToolStripStatusLabel.Text = regularVerbsToolStripMenuItem.Text;
             helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
             _iCommand = 3;
           
@@ -607,7 +607,7 @@ namespace KamusLengkap
             // the browser.
             html += "<p><strong>" + keyword + " (<em>" +  keywordP + "</em>)</strong> " + meaning + "</p>";
             html += "<p>&nbsp; </p>";
-            html += "</div>"; ;
+            html += "</div>";
             html += "</body>";
             html += "</html>";
             return html;
@@ -631,7 +631,7 @@ namespace KamusLengkap
                         html += "<p><strong>artinya</strong></p>";
             html += "<p>" + meaning + "</p>";
                         html += "<p>&nbsp; </p>";
-            html += "</div>"; ;
+            html += "</div>";
             html += "</body>";
             html += "</html>";
             return html;

@@ -78,8 +78,7 @@ namespace KamusLengkap
             // Opens the address in the default browser. A failure to start it is silently ignored.
             try
             {
-                System.Diagnostics.ProcessStartInfo sInfo = new System.Diagnostics.ProcessStartInfo("http://www.solvovik.example/");
-                System.Diagnostics.Process.Start(sInfo);
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("http://www.solvovik.example/"));
             }
             catch (System.Exception)
             {
@@ -270,8 +269,7 @@ namespace KamusLengkap
             {
                 if (_searchResultList[i].Length > 0)
                 {
-                    string strLine = _searchResultList[i];
-                    string[] pieces = strLine.Split(new Char[] { '|' });
+                    string[] pieces = _searchResultList[i].Split(new Char[] { '|' });
 
                     if (pieces.Length > 0)
                     {
@@ -351,16 +349,14 @@ namespace KamusLengkap
                 updateSelectedKamusUI(true, false, false, false);
                 kamusToolStripStatusLabel.Text = inggrisIndonesiaToolStripMenuItem.Text;
                 helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
-                string strToSearch = cariToolStripTextBox.Text;
-                doSearch(strToSearch);
+                doSearch(cariToolStripTextBox.Text);
             }
             else if (cmd == 1)
             {
                 updateSelectedKamusUI(false, true, false, false);
                 kamusToolStripStatusLabel.Text = indonesiaInggrisToolStripMenuItem.Text;
                 helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
-                string strToSearch = cariToolStripTextBox.Text;
-                doSearch(strToSearch);
+                doSearch(cariToolStripTextBox.Text);
             }
             else if (cmd == 2)
             {
@@ -368,16 +364,14 @@ namespace KamusLengkap
                 kamusToolStripStatusLabel.Text = irregularVerbsToolStripMenuItem.Text;
                 helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
 
-                string strToSearch = cariToolStripTextBox.Text;
-                doSearch(strToSearch);
+                doSearch(cariToolStripTextBox.Text);
             }
             else if (cmd == 3)
             {
                 updateSelectedKamusUI(false, false, false, true);
                 kamusToolStripStatusLabel.Text = regularVerbsToolStripMenuItem.Text;
                 helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
-                string strToSearch = cariToolStripTextBox.Text;
-                doSearch(strToSearch);
+                doSearch(cariToolStripTextBox.Text);
             }
 
         }
@@ -389,8 +383,7 @@ namespace KamusLengkap
             // Must be set before doSearch, which chooses the resource from _iCommand.
             _iCommand = 0;
  
-            string strToSearch = cariToolStripTextBox.Text;            
-            doSearch(strToSearch);
+            doSearch(cariToolStripTextBox.Text);
 
             // In trial, every second dictionary switch opens the activation-info dialog. The count
             // is shared by all four dictionary handlers. For example, the first switch sets
@@ -417,8 +410,7 @@ namespace KamusLengkap
             helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
             _iCommand = 1;
           
-            string strToSearch = cariToolStripTextBox.Text;
-            doSearch(strToSearch);
+            doSearch(cariToolStripTextBox.Text);
 
             if (!_secureStorage.isFullVersion())
             {
@@ -441,8 +433,7 @@ namespace KamusLengkap
             helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
             _iCommand = 2;
           
-            string strToSearch = cariToolStripTextBox.Text;
-            doSearch(strToSearch);
+            doSearch(cariToolStripTextBox.Text);
 
             if (!_secureStorage.isFullVersion())
             {
@@ -465,8 +456,7 @@ namespace KamusLengkap
             helpLabel.Text = "Masukkan kata yang dicari di dalam kamus " + kamusToolStripStatusLabel.Text;
             _iCommand = 3;
           
-            string strToSearch = cariToolStripTextBox.Text;
-            doSearch(strToSearch);
+            doSearch(cariToolStripTextBox.Text);
 
             if (!_secureStorage.isFullVersion())
             {
@@ -524,9 +514,7 @@ namespace KamusLengkap
             // Searching happens only on Return, never while typing.
             if (e.KeyCode == Keys.Return)
             {
-                string strToSearch = cariToolStripTextBox.Text;
-           
-                doSearch(strToSearch);
+                doSearch(cariToolStripTextBox.Text);
             }
         }
         private void hasilCariListBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -539,8 +527,7 @@ namespace KamusLengkap
 
             if (_searchResultList[sel].Length > 0)
             {
-                string strLine = _searchResultList[sel];
-                string[] pieces = strLine.Split(new Char[] { '|' });
+                string[] pieces = _searchResultList[sel].Split(new Char[] { '|' });
 
                 if (pieces.Length > 0)
                 {
@@ -675,8 +662,7 @@ namespace KamusLengkap
         {
             try
             {
-                System.Diagnostics.ProcessStartInfo sInfo = new System.Diagnostics.ProcessStartInfo("http://www.solvovik.example/index_files/promo-dan-diskon.html");
-                System.Diagnostics.Process.Start(sInfo);
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("http://www.solvovik.example/index_files/promo-dan-diskon.html"));
             }
             catch (System.Exception)
             {

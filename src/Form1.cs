@@ -273,8 +273,8 @@ namespace KamusLengkap
 
                     if (pieces.Length > 0)
                     {
-                        string arti = (string)pieces.GetValue(0);
-                        hasilCariListBox.Items.Add(arti);
+                        string keyword = (string)pieces.GetValue(0);
+                        hasilCariListBox.Items.Add(keyword);
                     }
 
 
